@@ -1,0 +1,49 @@
+namespace TorviVia.Service.bqr.v1_0
+{
+    using System;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.kba.de/bqr/zusatzausbildung")]
+    public class PersonendatenPersonendatenMitGeburtsname1
+    {
+        private object itemField;
+        private object item1Field;
+        private string geburtsnameUnstrukturiertField;
+        [System.Xml.Serialization.XmlElementAttribute("vorname", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("vornameFehltZurecht", typeof(bool))]
+        public object Item
+        {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlElementAttribute("familiennameFehltZurecht", typeof(bool))]
+        [System.Xml.Serialization.XmlElementAttribute("familiennameUnstrukturiert", typeof(string))]
+        public object Item1
+        {
+            get {
+                return this.item1Field;
+            }
+            set {
+                this.item1Field = value;
+            }
+        }
+        public string geburtsnameUnstrukturiert
+        {
+            get {
+                return this.geburtsnameUnstrukturiertField;
+            }
+            set {
+                this.geburtsnameUnstrukturiertField = value;
+            }
+        }
+    }
+}

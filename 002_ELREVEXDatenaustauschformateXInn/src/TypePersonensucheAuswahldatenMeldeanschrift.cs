@@ -1,0 +1,14 @@
+using System;
+using System.Xml.Serialization;
+
+namespace ELREVEX.Datenaustauschformate.XInneres.v20230501
+{
+    /// <summary>
+    /// Adds nothing to Meldeanschrift and only gives the schema type its own name.
+    /// </summary>
+    [Serializable]
+    [XmlType(TypeName = "type.Personensuche.Auswahldaten.Meldeanschrift", Namespace = "http://www.osci.de/xmeld32")]
+    public class typePersonensucheAuswahldatenMeldeanschrift : Meldeanschrift
+    {
+    }
+}

@@ -1,0 +1,24 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20230501 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.osci.de/xmeld32")]
+    [System.Xml.Serialization.XmlRootAttribute("fortschreibung.dokument.0063", Namespace="http://www.osci.de/xmeld32", IsNullable=false)]
+    public partial class fortschreibungdokument0063 : typefortschreibung {
+        
+        private typeAusweisdokument kinderreisepassField;
+        
+        public typeAusweisdokument kinderreisepass {
+            get {
+                return this.kinderreisepassField;
+            }
+            set {
+                this.kinderreisepassField = value;
+            }
+        }
+    }
+}

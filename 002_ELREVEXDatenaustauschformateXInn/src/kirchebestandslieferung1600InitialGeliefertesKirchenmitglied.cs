@@ -1,0 +1,38 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20230501 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.osci.de/xmeld32")]
+    public class kirchebestandslieferung1600InitialGeliefertesKirchenmitglied {
+        
+        private typeKircheMitglied kirchenmitgliedField;
+        
+        private typeIdentifikationEreignis identifikationereignisField;
+        
+        /// <remarks/>
+        public typeKircheMitglied kirchenmitglied {
+            get {
+                return this.kirchenmitgliedField;
+            }
+            set {
+                this.kirchenmitgliedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("identifikation.ereignis")]
+        public typeIdentifikationEreignis identifikationereignis {
+            get {
+                return this.identifikationereignisField;
+            }
+            set {
+                this.identifikationereignisField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+#pragma warning disable 1591
+
+namespace ELREVEX.Datenaustauschformate.XInneres.v20230501 {
+    using System.Xml.Serialization;
+
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="type.Onlinedienste.Kind.Anschrift", Namespace="http://www.osci.de/xmeld32")]
+    public partial class typeOnlinediensteKindAnschrift {
+        
+        private object itemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("anschrift.inland", typeof(Meldeanschrift))]
+        [System.Xml.Serialization.XmlElementAttribute("anschrift.unbekannt", typeof(typeAnschriftMelderechtUnbekannt))]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+    
+}
+
+#pragma warning restore 1591

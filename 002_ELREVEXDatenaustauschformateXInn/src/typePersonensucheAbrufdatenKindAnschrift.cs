@@ -1,0 +1,14 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20230501
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "type.Personensuche.Abrufdaten.Kind.Anschrift", Namespace = "http://www.osci.de/xmeld32")]
+    public partial class typePersonensucheAbrufdatenKindAnschrift : typePersonensucheAbrufdatenAnschriftMelderecht
+    {
+    }
+}

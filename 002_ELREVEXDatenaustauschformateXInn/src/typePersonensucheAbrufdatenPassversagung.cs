@@ -1,0 +1,44 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20230501
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "type.Personensuche.Abrufdaten.Passversagung", Namespace = "http://www.osci.de/xmeld32")]
+    public partial class typePersonensucheAbrufdatenPassversagung
+    {
+
+        private typePassversagung passversagungField;
+
+        private typeNachweisdaten nachweisdatenField;
+
+        /// <remarks/>
+        public typePassversagung passversagung
+        {
+            get
+            {
+                return this.passversagungField;
+            }
+            set
+            {
+                this.passversagungField = value;
+            }
+        }
+
+        /// <remarks/>
+        public typeNachweisdaten nachweisdaten
+        {
+            get
+            {
+                return this.nachweisdatenField;
+            }
+            set
+            {
+                this.nachweisdatenField = value;
+            }
+        }
+    }
+}

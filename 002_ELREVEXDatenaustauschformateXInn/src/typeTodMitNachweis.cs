@@ -1,0 +1,43 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20230501
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "type.TodMitNachweis", Namespace = "http://www.osci.de/xmeld32")]
+    public partial class typeTodMitNachweis
+    {
+        private typeTod todField;
+
+        private typeNachweisdaten nachweisdatenField;
+
+        /// <remarks/>
+        public typeTod tod
+        {
+            get
+            {
+                return this.todField;
+            }
+            set
+            {
+                this.todField = value;
+            }
+        }
+
+        /// <remarks/>
+        public typeNachweisdaten nachweisdaten
+        {
+            get
+            {
+                return this.nachweisdatenField;
+            }
+            set
+            {
+                this.nachweisdatenField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20230501
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "type.WaffenrechtlicheErlaubnis", Namespace = "http://www.osci.de/xmeld32")]
+    public partial class typeWaffenrechtlicheErlaubnis
+    {
+
+        private System.DateTime tagDerErstmaligenErteilungField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "date")]
+        public System.DateTime tagDerErstmaligenErteilung
+        {
+            get
+            {
+                return this.tagDerErstmaligenErteilungField;
+            }
+            set
+            {
+                this.tagDerErstmaligenErteilungField = value;
+            }
+        }
+    }
+}

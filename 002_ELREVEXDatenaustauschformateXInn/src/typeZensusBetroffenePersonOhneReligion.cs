@@ -1,0 +1,223 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20230501 {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(typeZensusBetroffenePerson))]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="type.Zensus.BetroffenePersonOhneReligion", Namespace="http://www.osci.de/xmeld32")]
+    public class typeZensusBetroffenePersonOhneReligion {
+        
+        private string ordnungsmerkmalField;
+        
+        private bool nichtMeldepflichtigePersonField;
+        
+        private bool nichtMeldepflichtigePersonFieldSpecified;
+        
+        private typeZensusNameNatuerlichePerson nameField;
+        
+        private typeZensusGeburt geburtField;
+        
+        private CodeGeschlecht geschlechtField;
+        
+        private typeZensusGesetzlicherVertreter[] gesetzlicherVertreterField;
+        
+        private CodeStaatsangehoerigkeit[] staatsangehoerigkeitField;
+        
+        private typeZensusWohnungAktuell[] aktuelleWohnungField;
+        
+        private typeZensusLetzteAnschrift letzteFruehereAnschriftField;
+        
+        private typeZensusFamilienstand familienstandField;
+        
+        private typeZensusPartner partnerField;
+        
+        private typeZensusKind[] kindField;
+        
+        private System.DateTime zuzugBundField;
+        
+        private bool zuzugBundFieldSpecified;
+        
+        private System.DateTime zuzugGemeindeField;
+        
+        private bool zuzugGemeindeFieldSpecified;
+        
+        private typeIdentifikationEreignis identifikationereignisField;
+        
+        public typeZensusBetroffenePersonOhneReligion() {
+            this.nichtMeldepflichtigePersonField = true;
+        }
+        
+        public string ordnungsmerkmal {
+            get {
+                return this.ordnungsmerkmalField;
+            }
+            set {
+                this.ordnungsmerkmalField = value;
+            }
+        }
+        
+        public bool nichtMeldepflichtigePerson {
+            get {
+                return this.nichtMeldepflichtigePersonField;
+            }
+            set {
+                this.nichtMeldepflichtigePersonField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool nichtMeldepflichtigePersonSpecified {
+            get {
+                return this.nichtMeldepflichtigePersonFieldSpecified;
+            }
+            set {
+                this.nichtMeldepflichtigePersonFieldSpecified = value;
+            }
+        }
+        
+        public typeZensusNameNatuerlichePerson name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        public typeZensusGeburt geburt {
+            get {
+                return this.geburtField;
+            }
+            set {
+                this.geburtField = value;
+            }
+        }
+        
+        public CodeGeschlecht geschlecht {
+            get {
+                return this.geschlechtField;
+            }
+            set {
+                this.geschlechtField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("gesetzlicherVertreter")]
+        public typeZensusGesetzlicherVertreter[] gesetzlicherVertreter {
+            get {
+                return this.gesetzlicherVertreterField;
+            }
+            set {
+                this.gesetzlicherVertreterField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("staatsangehoerigkeit")]
+        public CodeStaatsangehoerigkeit[] staatsangehoerigkeit {
+            get {
+                return this.staatsangehoerigkeitField;
+            }
+            set {
+                this.staatsangehoerigkeitField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("aktuelleWohnung")]
+        public typeZensusWohnungAktuell[] aktuelleWohnung {
+            get {
+                return this.aktuelleWohnungField;
+            }
+            set {
+                this.aktuelleWohnungField = value;
+            }
+        }
+        
+        public typeZensusLetzteAnschrift letzteFruehereAnschrift {
+            get {
+                return this.letzteFruehereAnschriftField;
+            }
+            set {
+                this.letzteFruehereAnschriftField = value;
+            }
+        }
+        
+        public typeZensusFamilienstand familienstand {
+            get {
+                return this.familienstandField;
+            }
+            set {
+                this.familienstandField = value;
+            }
+        }
+        
+        public typeZensusPartner partner {
+            get {
+                return this.partnerField;
+            }
+            set {
+                this.partnerField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("kind")]
+        public typeZensusKind[] kind {
+            get {
+                return this.kindField;
+            }
+            set {
+                this.kindField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime zuzugBund {
+            get {
+                return this.zuzugBundField;
+            }
+            set {
+                this.zuzugBundField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool zuzugBundSpecified {
+            get {
+                return this.zuzugBundFieldSpecified;
+            }
+            set {
+                this.zuzugBundFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime zuzugGemeinde {
+            get {
+                return this.zuzugGemeindeField;
+            }
+            set {
+                this.zuzugGemeindeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool zuzugGemeindeSpecified {
+            get {
+                return this.zuzugGemeindeFieldSpecified;
+            }
+            set {
+                this.zuzugGemeindeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("identifikation.ereignis")]
+        public typeIdentifikationEreignis identifikationereignis {
+            get {
+                return this.identifikationereignisField;
+            }
+            set {
+                this.identifikationereignisField = value;
+            }
+        }
+    }
+}

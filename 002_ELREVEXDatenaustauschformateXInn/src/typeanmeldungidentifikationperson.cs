@@ -1,0 +1,34 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20230501 {
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="type.anmeldung.identifikation.person", Namespace="http://www.osci.de/xmeld32")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class typeanmeldungidentifikationperson {
+        
+        private typeAnmeldungIdentifikationNameNatuerlichePerson nameField;
+        
+        private typeGeburtsdatum geburtField;
+        
+        public typeAnmeldungIdentifikationNameNatuerlichePerson name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        public typeGeburtsdatum geburt {
+            get {
+                return this.geburtField;
+            }
+            set {
+                this.geburtField = value;
+            }
+        }
+    }
+}

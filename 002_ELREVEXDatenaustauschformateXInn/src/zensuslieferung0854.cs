@@ -1,0 +1,46 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20230501 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.osci.de/xmeld32")]
+    [System.Xml.Serialization.XmlRootAttribute("zensus.lieferung.0854", Namespace="http://www.osci.de/xmeld32", IsNullable=false)]
+    public class zensuslieferung0854 : typeNachrichtG2G {
+        
+        private typepaketierung paketierungField;
+        
+        private typeZensusBetroffenePerson[] betroffenePersonField;
+        
+        private zensuslieferung0854ErweiterterPersonenkreis[] erweiterterPersonenkreisField;
+        
+        public typepaketierung paketierung {
+            get {
+                return this.paketierungField;
+            }
+            set {
+                this.paketierungField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("betroffenePerson")]
+        public typeZensusBetroffenePerson[] betroffenePerson {
+            get {
+                return this.betroffenePersonField;
+            }
+            set {
+                this.betroffenePersonField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("erweiterterPersonenkreis")]
+        public zensuslieferung0854ErweiterterPersonenkreis[] erweiterterPersonenkreis {
+            get {
+                return this.erweiterterPersonenkreisField;
+            }
+            set {
+                this.erweiterterPersonenkreisField = value;
+            }
+        }
+    }
+}

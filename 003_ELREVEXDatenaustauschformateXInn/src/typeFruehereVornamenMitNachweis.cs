@@ -1,0 +1,36 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20231101 {
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="type.FruehereVornamenMitNachweis", Namespace="http://www.osci.de/xmeld33")]
+    public partial class typeFruehereVornamenMitNachweis {
+        
+        private AllgemeinerName fruehereVornamenField;
+        
+        private typeNachweisdaten nachweisdatenField;
+
+        /// <remarks/>
+        public AllgemeinerName fruehereVornamen {
+            get {
+                return this.fruehereVornamenField;
+            }
+            set {
+                this.fruehereVornamenField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public typeNachweisdaten nachweisdaten {
+            get {
+                return this.nachweisdatenField;
+            }
+            set {
+                this.nachweisdatenField = value;
+            }
+        }
+    }
+}
