@@ -66,12 +66,12 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20230501 {
                                           ") ist kein \"TeilbekanntesDatum\"");
             }
 
-            if (GebdatFragl == "X" || value.StartsWith("0000")) {
-                td.Item = value.Substring(4, 4);
+            if (GebdatFragl == "X" || value.EndsWith("0000")) {
+                td.Item = value.Substring(0, 4);
                 td.ItemElementName = ItemChoiceType.jahr;
             }
-            else if (value.StartsWith("00")) {
-                td.Item = value.Substring(2, 6);
+            else if (value.EndsWith("00")) {
+                td.Item = value.Substring(0, 6);
                 td.ItemElementName = ItemChoiceType.jahrMonat;
             }
             else {

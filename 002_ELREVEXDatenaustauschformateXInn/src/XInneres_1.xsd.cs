@@ -906,11 +906,15 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20230501 {
                     wohnung1 = null;
                 }
             }
-            if((((wohnung1 == null) 
-                        && (wohnung1.artderwohnung != null)) 
-                        && (wohnung1.artderwohnung.code != null))) {
+            if((wohnung1 == null)) {
                 i = 0;
-                for(; (i < wohnung.Length); i = (i + 1)) {
+                for(; ((i < wohnung.Length) 
+                            && (wohnung1 == null)); i = (i + 1)) {
+                    if(((wohnung[i].artderwohnung == null) 
+                                || (wohnung[i].artderwohnung.code == null))) {
+                        continue;
+                    }
+                    wohnung1 = wohnung[i];
                     switch (wohnung1.artderwohnung.code) {
                         case "1":
                         

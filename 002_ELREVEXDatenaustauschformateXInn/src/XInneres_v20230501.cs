@@ -1093,10 +1093,10 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20230501 {
     [System.Xml.Serialization.XmlRootAttribute("rueckmeldung.anmeldunginland.0201", Namespace="http://www.osci.de/xmeld32", IsNullable=false)]
     public class rueckmeldunganmeldunginland0201 : typeNachrichtG2G {
         
-        private typerueckmeldungumzugsverbandBetroffener[][] umzugsverbandField;
+        private typerueckmeldungumzugsverbandBetroffener[] umzugsverbandField;
         
         [System.Xml.Serialization.XmlArrayItemAttribute("betroffener", typeof(typerueckmeldungumzugsverbandBetroffener), IsNullable=false)]
-        public typerueckmeldungumzugsverbandBetroffener[][] umzugsverband {
+        public typerueckmeldungumzugsverbandBetroffener[] umzugsverband {
             get {
                 return this.umzugsverbandField;
             }

@@ -9,14 +9,14 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20230501 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class typeadministrationreturntosendercontainerohneursprungsnachricht {
         
-        private RueckweisungRueckweisendeStelle rueckweisendestelleField;
+        private typeadministrationreturntosenderrueckweisendestelle rueckweisendestelleField;
         
         private typeadministrationreturntosenderbegruendung begruendungField;
         
         private typeadministrationreturntosendertransportinformationen transportinformationenField;
         
         [System.Xml.Serialization.XmlElementAttribute("rueckweisende.stelle")]
-        public RueckweisungRueckweisendeStelle rueckweisendestelle {
+        public typeadministrationreturntosenderrueckweisendestelle rueckweisendestelle {
             get {
                 return this.rueckweisendestelleField;
             }
