@@ -143,10 +143,11 @@ namespace Tests
 
             var ohneArt = Wohnung("2", null, false);
             var andere = Wohnung("2", "4", false);
-            person.wohnung = new[] { ohneArt, neben, andere };
-            Assert.Same(andere, person.AktuelleHauptwohnung());
+            var wohnungArt1 = Wohnung("2", "1", false);
+            person.wohnung = new[] { ohneArt, Wohnung("2", "3", true), andere, wohnungArt1 };
+            Assert.Same(wohnungArt1, person.AktuelleHauptwohnung());
 
-            person.wohnung = new[] { ohneArt, neben };
+            person.wohnung = new[] { ohneArt, andere };
             Assert.Null(person.AktuelleHauptwohnung());
         }
 

@@ -907,28 +907,36 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20230501 {
                 }
             }
             if((wohnung1 == null)) {
+                int besterRang = int.MaxValue;
+                int rang;
                 i = 0;
-                for(; ((i < wohnung.Length) 
-                            && (wohnung1 == null)); i = (i + 1)) {
+                for(; (i < wohnung.Length); i = (i + 1)) {
                     if(((wohnung[i].artderwohnung == null) 
                                 || (wohnung[i].artderwohnung.code == null))) {
                         continue;
                     }
-                    wohnung1 = wohnung[i];
-                    switch (wohnung1.artderwohnung.code) {
+                    switch (wohnung[i].artderwohnung.code) {
                         case "1":
-                        
+                            rang = 1;
+                            break;
                         case "2":
                         
                         case "3":
-                        
+                            rang = 2;
+                            break;
                         case "5":
                         
                         case "6":
                         
                         case "7":
-                            wohnung1 = null;
+                            rang = 3;
                             break;
+                        default:
+                            continue;
+                    }
+                    if((rang < besterRang)) {
+                        besterRang = rang;
+                        wohnung1 = wohnung[i];
                     }
                 }
             }

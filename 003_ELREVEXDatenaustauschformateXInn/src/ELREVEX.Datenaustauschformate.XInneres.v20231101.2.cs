@@ -1079,11 +1079,11 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20231101 {
     [System.Xml.Serialization.XmlRootAttribute("rueckmeldung.anmeldunginland.0201", Namespace="http://www.osci.de/xmeld33", IsNullable=false)]
     public class rueckmeldunganmeldunginland0201 : typeNachrichtG2G {
         
-        private typerueckmeldungumzugsverbandBetroffener[][] umzugsverbandField;
+        private typerueckmeldungumzugsverbandBetroffener[] umzugsverbandField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayItemAttribute("betroffener", typeof(typerueckmeldungumzugsverbandBetroffener), IsNullable=false)]
-        public typerueckmeldungumzugsverbandBetroffener[][] umzugsverband {
+        public typerueckmeldungumzugsverbandBetroffener[] umzugsverband {
             get {
                 return this.umzugsverbandField;
             }

@@ -11,14 +11,14 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20231101 {
     public class rueckmeldungstatuswechsel0206 : typeNachrichtG2G {
         
         /// <summary>
-        /// A jagged array: each inner array holds items named "betroffener". IsNullable=false means
-        /// null items are not written as nil elements.
+        /// The items are named "betroffener". IsNullable=false means null items are not written as
+        /// nil elements.
         /// </summary>
-        private typerueckmeldungumzugsverbandBetroffener[][] umzugsverbandField;
+        private typerueckmeldungumzugsverbandBetroffener[] umzugsverbandField;
         
         /// <remarks/>
         [global::System.Xml.Serialization.XmlArrayItemAttribute("betroffener", typeof(typerueckmeldungumzugsverbandBetroffener), IsNullable=false)]
-        public typerueckmeldungumzugsverbandBetroffener[][] umzugsverband {
+        public typerueckmeldungumzugsverbandBetroffener[] umzugsverband {
             get {
                 return this.umzugsverbandField;
             }

@@ -98,7 +98,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20231101 {
 
 namespace ELREVEX.Datenaustauschformate.XInneres.v20231101 {
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.osci.de/xinneres/datum/2")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.osci.de/xinneres/datum/2", TypeName="TagesdatumMitUnbekannt.v20231101")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -635,7 +635,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20231101 {
 
 namespace ELREVEX.Datenaustauschformate.XInneres.v20231101 {
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.osci.de/xinneres/datum/2")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.osci.de/xinneres/datum/2", TypeName="TeilbekanntesDatumMitUnbekannt.v20231101")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -696,7 +696,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20231101 {
 
 }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.osci.de/xinneres/datum/2")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.osci.de/xinneres/datum/2", TypeName="TeilbekanntesDatum.v20231101")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -741,11 +741,11 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20231101 {
         if ((String.Compare(value, "00000000") <= 0) || (value.Length != 8))
         	throw new System.FormatException("Das angegebene Datum (" + value + ") ist kein \"TeilbekanntesDatum\"");
         
-        if (GebdatFragl == "X" || value.StartsWith("0000")) {
-        	result.Item = value.Substring(4,4);
+        if (GebdatFragl == "X" || value.EndsWith("0000")) {
+        	result.Item = value.Substring(0,4);
 	        	result.ItemElementName = ItemChoiceType.jahr;
-        } else if (value.StartsWith("00")) {
-        	result.Item = value.Substring(2,6);
+        } else if (value.EndsWith("00")) {
+        	result.Item = value.Substring(0,6);
 	        	result.ItemElementName = ItemChoiceType.jahrMonat;
         } else {
         	result.Item = System.DateTime.ParseExact(value, "yyyyMMdd", null);
