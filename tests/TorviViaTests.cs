@@ -1,4 +1,6 @@
+using System.Security.Authentication;
 using TorviVia;
+using TorviVia.Security;
 using TorviVia.Service.resper.v0_1;
 using Xunit;
 
@@ -28,6 +30,35 @@ namespace Tests
         {
             Assert.Equal("Der angefragte Ländercode ist ungültig",
                 new ResponseStatusType { ResponseStatusCode = RSPResponseStatusType.Item97 }.ResponseStatusDescDeutsch);
+        }
+    
+        [Fact]
+        public void FEBehoerdeNameAusDerDatenbank()
+        {
+            using (var db = new Datenbank())
+            {
+                db.Ausfuehren("insert into ADRESSEN (ANR, BEHNR, BEHKURZTEXT) values ('1', 'F110000000000', 'Berlin FEB'), ('2', 'O''Brien', 'Irische Stelle')");
+                Assert.Equal("Berlin FEB", FEBehoerde.Name("F110000000000", null));
+                Assert.Equal("F999000000000", FEBehoerde.Name("F999000000000", ""));
+                Assert.Equal("Irische Stelle", FEBehoerde.Name("O'Brien", null));
+                Assert.Equal("Gegeben", FEBehoerde.Name("F110000000000", "Gegeben"));
+                Assert.Equal("ZFER", FEBehoerde.Name("F240000000000", null));
+                Assert.False(Konfiguration.Dbe.Connected);
+            }
+        }
+
+        [Fact]
+        public void SslProtocolAusKonfString()
+        {
+            using (var db = new Datenbank())
+            {
+                db.Ausfuehren("insert into KONFIGURATION (NAME, WERT) values ('GatewaySSLProtocol', 'tls12| TLS11')");
+                Assert.Equal(SslProtocols.Tls12 | SslProtocols.Tls11, SslProtocol.FromKonfString(Konfiguration.GatewaySSLProtocol, SslProtocols.None));
+                Assert.Equal(2, Konfiguration.GatewaySSLProtocol.source);
+                db.Ausfuehren("update KONFIGURATION set WERT = 'ssl9|quic' where NAME = 'GatewaySSLProtocol'");
+                Assert.Equal(SslProtocols.Tls12, SslProtocol.FromKonfString(Konfiguration.GatewaySSLProtocol, SslProtocols.Tls12));
+                Assert.Equal(SslProtocols.Tls, SslProtocol.FromKonfString(null, SslProtocols.Tls));
+            }
         }
     }
 }

@@ -1,3 +1,4 @@
+using TorviVia.Service.bqr.v4_0;
 using System;
 using System.Text;
 using System.Diagnostics;

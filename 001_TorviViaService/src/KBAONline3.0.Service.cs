@@ -112,8 +112,8 @@ namespace TorviVia.Service
                 _soaprequest.SoapBody.ZferAnfrage = (zfer.v3_6_0.zferanfrage)Request;
             else if (Request is zfer.v3_6_0.zfermitteilung)
                 _soaprequest.SoapBody.ZferMitteilung = (zfer.v3_6_0.zfermitteilung)Request;
-            else if (Request is resper.v0_2.ResperNationalRequestType)
-                _soaprequest.SoapBody.ResperNationalRequest = (resper.v0_2.ResperNationalRequestType)Request;
+            else if (Request is resper.v0_1.ResperNationalRequestType)
+                _soaprequest.SoapBody.ResperNationalRequest = (resper.v0_1.ResperNationalRequestType)Request;
             else if (Request is bqr.v4_0.Anfrage)
                 _soaprequest.SoapBody.BQRAnfrageRequest = (bqr.v4_0.Anfrage)Request;
             else if (Request is bqr.v4_0.FqnStatusmitteilung)

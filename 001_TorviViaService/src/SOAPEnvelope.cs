@@ -86,10 +86,10 @@ namespace TorviVia.Service
         public zferausgabeMitteilung ZferAusgabeMitteilung;
 
         [System.Xml.Serialization.XmlElementAttribute("resperNationalRequest", Form = System.Xml.Schema.XmlSchemaForm.None, Namespace = "http://www.kba.de/resper")]
-        public resper.v0_2.ResperNationalRequestType ResperNationalRequest;
+        public resper.v0_1.ResperNationalRequestType ResperNationalRequest;
 
         [System.Xml.Serialization.XmlElementAttribute("resperNationalResponse", Form = System.Xml.Schema.XmlSchemaForm.None, Namespace = "http://www.kba.de/resper")]
-        public resper.v0_2.ResperNationalResponseType ResperNationalResponse;
+        public resper.v0_1.ResperNationalResponseType ResperNationalResponse;
 
         [System.Xml.Serialization.XmlElementAttribute("Anfrage", Form = System.Xml.Schema.XmlSchemaForm.None, Namespace = "http://www.kba.de/bqr/anfrage")]
         public bqr.v4_0.Anfrage BQRAnfrageRequest;

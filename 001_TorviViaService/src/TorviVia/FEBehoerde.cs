@@ -1,6 +1,5 @@
 using ELREVEX;
 using ELREVEX.BASE2006FS;
-using TorviVia.Konfiguration;
 using TorviVia.Service.bqr.v4_0;
 using TorviVia.Service.zfer.v3_6_0;
 using System;
@@ -29,18 +28,18 @@ namespace TorviVia
             string statement = "select rowid, adressen.* from adressen where behnr='" + BehSchl.Replace("'", "''") + "'";
             // Remember the prior connection state so that only a connection opened here is closed
             // again.
-            bool isConnected = Konfiguration.Konfiguration.Dbe.Connected;
-            if (!isConnected) Konfiguration.Konfiguration.Dbe.DBEConnect();
-            int retCode = Konfiguration.Konfiguration.Dbe.DBEQuery(ref statement, out retQuery, out rows);
+            bool isConnected = Konfiguration.Dbe.Connected;
+            if (!isConnected) Konfiguration.Dbe.DBEConnect();
+            int retCode = Konfiguration.Dbe.DBEQuery(ref statement, out retQuery, out rows);
             // With no match, retVal still holds the key, so the caller gets the raw key back
             // instead of a name.
             if (retCode == 0 && rows > 0)
             {
-                adr.Dataset = Konfiguration.Konfiguration.Dbe.dataset;
+                adr.Dataset = Konfiguration.Dbe.dataset;
                 retVal = adr.Behkurztext;
-                Konfiguration.Konfiguration.Dbe.DBECloseCursor(retQuery);
+                Konfiguration.Dbe.DBECloseCursor(retQuery);
             }
-            if (!isConnected) Konfiguration.Konfiguration.Dbe.DBEDisconnect();
+            if (!isConnected) Konfiguration.Dbe.DBEDisconnect();
 
             return retVal;
         }

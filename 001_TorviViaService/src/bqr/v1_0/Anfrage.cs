@@ -1,3 +1,4 @@
+using TorviVia.Service.bqr.v4_0;
 using System;
 using System.Diagnostics;
 using System.Xml.Serialization;
@@ -6,7 +7,6 @@ using ELREVEX.BASE2006FS;
 using ELREVEX.Datenaustauschformate.KBA.FAER.v3_0;
 using FAER3 = ELREVEX.Datenaustauschformate.KBA.FAER.v3_0;
 using ELREVEX;
-using TorviVia.Konfiguration;
 
 namespace TorviVia.Service.bqr.v1_0 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
@@ -905,7 +905,7 @@ namespace TorviVia.Service.bqr.v1_0 {
             }
             PersonenauskunftFahrerqualifizierungsnachweis vormerkung = null;
             for (int i=0; i<this.Fahrerqualifizierungsnachweis.Length; i++) {
-                if (this.Fahrerqualifizierungsnachweis[i].StatusAktuell().status == Fahrerqualifizierungsnachweisstatus.Aktuell) {
+                if (this.Fahrerqualifizierungsnachweis[i].StatusAktuell().status == FqnStatus.Item00) {
                     if (vormerkung != null) {
                         if (this.Fahrerqualifizierungsnachweis[i].StatusAktuell().gueltigkeitsbeginn.CompareTo(vormerkung.StatusAktuell().gueltigkeitsbeginn) <= 0) {
                             continue;

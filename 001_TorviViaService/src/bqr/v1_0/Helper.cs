@@ -1,3 +1,4 @@
+using TorviVia.Service.bqr.v4_0;
 using System.Text;
 namespace TorviVia.Service.bqr.v1_0
 {

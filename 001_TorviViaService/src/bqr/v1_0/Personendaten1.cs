@@ -1,3 +1,4 @@
+using TorviVia.Service.bqr.v4_0;
 namespace TorviVia.Service.bqr.v1_0
 {
     using System;

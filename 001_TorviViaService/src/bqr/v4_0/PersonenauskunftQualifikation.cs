@@ -37,7 +37,7 @@ namespace TorviVia.Service.bqr.v4_0 {
                 sb.Append(x.Text(Offset));
             } else if (Item is v4_0.Weiterbildung) {
                 var x = (Weiterbildung)Item;
-                sb.Append(x.GetText(Offset));
+                sb.Append(x.Text(Offset));
             } else if (Item is v4_0.ZusatzausbildungAuskunft) {
                 var x = (ZusatzausbildungAuskunft)Item;
                 sb.Append(x.Text(Offset));

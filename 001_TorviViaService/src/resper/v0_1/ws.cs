@@ -681,9 +681,9 @@ namespace TorviVia.Service.resper.v0_1 {
                     case RSPResponseStatusType.Item93:
                         return "RESPER meldet: Ungültiges Anfrageformat";
                     case RSPResponseStatusType.Item97:
-                        return "Bei der RESPER-Anfrage ist ein Fehler aufgetreten (nicht näher bestimmt)";
-                    case RSPResponseStatusType.Item99:
                         return "Der angefragte Ländercode ist ungültig";
+                    case RSPResponseStatusType.Item99:
+                        return "Bei der RESPER-Anfrage ist ein Fehler aufgetreten (nicht näher bestimmt)";
                 }
                 return ResponseStatusCode.ToString();
             }

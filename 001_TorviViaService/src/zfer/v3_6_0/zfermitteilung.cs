@@ -453,7 +453,7 @@ namespace TorviVia.Service.zfer.v3_6_0
             d.Ampel = " ";
             d.Auskunftsperre = P.Auskunftsperre;
             d.Bestellscheinnr = " ";
-            d.Changedate = DateTime.Now.ToString("yyyyMMddhhmmssfff");
+            d.Changedate = DateTime.Now.ToString("yyyyMMddHHmmssfff");
             d.Changeuser = "KBA";
             d.Chronokey = d.Changedate + ":DATENAUSTAUSCH";
             d.Datum = datum;
