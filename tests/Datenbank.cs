@@ -35,13 +35,16 @@ namespace Tests
             }
         }
 
-        public T Lesen<T>(string bedingung) where T : BASE2006FS, new()
+        /// <summary>
+        /// Der erste Satz der Tabelle von T, oder null.
+        /// </summary>
+        public T Lesen<T>() where T : BASE2006FS, new()
         {
             var dbe = new DBE(Datei);
             dbe.DBEConnect();
             try
             {
-                string sql = "select rowid, * from " + typeof(T).Name + " where " + bedingung;
+                string sql = "select rowid, * from " + typeof(T).Name;
                 dbe.DBEQuery(ref sql, out short cursor, out long rows);
                 if (rows == 0) return null;
                 var satz = new T { Dataset = dbe.dataset };

@@ -37,7 +37,7 @@ namespace Tests
         {
             using (var db = new Datenbank())
             {
-                db.Ausfuehren("insert into ADRESSEN (ANR, BEHNR, BEHKURZTEXT) values ('1', 'F110000000000', 'Berlin FEB'), ('2', 'O''Brien', 'Irische Stelle')");
+                db.Ausfuehren("insert into ADRESSEN (ANR, BEHNR, BEHKURZTEXT) values (@p0, @p1, @p2), (@p3, @p4, @p5)", "1", "F110000000000", "Berlin FEB", "2", "O'Brien", "Irische Stelle");
                 Assert.Equal("Berlin FEB", FEBehoerde.Name("F110000000000", null));
                 Assert.Equal("F999000000000", FEBehoerde.Name("F999000000000", ""));
                 Assert.Equal("Irische Stelle", FEBehoerde.Name("O'Brien", null));
@@ -52,10 +52,10 @@ namespace Tests
         {
             using (var db = new Datenbank())
             {
-                db.Ausfuehren("insert into KONFIGURATION (NAME, WERT) values ('GatewaySSLProtocol', 'tls12| TLS11')");
+                db.Ausfuehren("insert or replace into KONFIGURATION (NAME, WERT) values (@p0, @p1)", "GatewaySSLProtocol", "tls12| TLS11");
                 Assert.Equal(SslProtocols.Tls12 | SslProtocols.Tls11, SslProtocol.FromKonfString(Konfiguration.GatewaySSLProtocol, SslProtocols.None));
                 Assert.Equal(2, Konfiguration.GatewaySSLProtocol.source);
-                db.Ausfuehren("update KONFIGURATION set WERT = 'ssl9|quic' where NAME = 'GatewaySSLProtocol'");
+                db.Ausfuehren("insert or replace into KONFIGURATION (NAME, WERT) values (@p0, @p1)", "GatewaySSLProtocol", "ssl9|quic");
                 Assert.Equal(SslProtocols.Tls12, SslProtocol.FromKonfString(Konfiguration.GatewaySSLProtocol, SslProtocols.Tls12));
                 Assert.Equal(SslProtocols.Tls, SslProtocol.FromKonfString(null, SslProtocols.Tls));
             }
