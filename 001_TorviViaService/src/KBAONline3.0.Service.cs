@@ -665,7 +665,7 @@ namespace TorviVia.Service
                             RSAparams.InverseQ = pKey.QInv.ToByteArrayUnsigned();
                             rsa.ImportParameters(RSAparams);
                             // privaten Schlüssel zum Zertifikat hinzufügen
-                            xc.PrivateKey = rsa;
+                            xc = xc.CopyWithPrivateKey(rsa);
                         }
                         S.Certificate = xc;
                     }

@@ -2,12 +2,16 @@
 // Er hört auf 127.0.0.1, liest die Anfrage so, wie KbaOnlineSoap.Send sie schreibt, liest den Umschlag mit
 // dem SOAPEnvelope des Projekts und beantwortet jedes Anfrageelement mit seinem Antwortelement, gefüllt aus
 // der Anfrage. Was er nicht beantworten kann, wird ein SOAP-Fault; falsche Zugangsdaten ein HTTP 401.
+// Mit einem Serverzertifikat spricht er TLS und verlangt auf Wunsch ein Clientzertifikat.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
+using System.Security.Authentication;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Xml;
@@ -33,6 +37,8 @@ namespace Stubs
         public byte[] Inhalt;
         public bool Eot;
         public string Element;
+        public SslProtocols Protokoll;
+        public string Clientzertifikat;
     }
 
     public class Portal : IDisposable
@@ -43,6 +49,12 @@ namespace Stubs
 
         public string Benutzer;
         public string Passwort;
+
+        /// <summary>
+        /// Mit einem Zertifikat spricht der Stand-in TLS.
+        /// </summary>
+        public X509Certificate2 Zertifikat;
+        public bool ClientzertifikatVerlangen;
 
         /// <summary>
         /// Die zuletzt eingegangene Anfrage.
@@ -99,7 +111,16 @@ namespace Stubs
             using (client)
             {
                 Stream str = client.GetStream();
-                var eingang = new Eingang { Anfragezeile = LeseZeile(str) };
+                var eingang = new Eingang();
+                if (Zertifikat != null)
+                {
+                    var ssl = new SslStream(str, false, (s, zertifikat, kette, fehler) => !ClientzertifikatVerlangen || zertifikat != null);
+                    ssl.AuthenticateAsServer(Zertifikat, ClientzertifikatVerlangen, SslProtocols.Tls | SslProtocols.Tls11 | SslProtocols.Tls12, false);
+                    eingang.Protokoll = ssl.SslProtocol;
+                    eingang.Clientzertifikat = ssl.RemoteCertificate == null ? null : ssl.RemoteCertificate.Subject;
+                    str = ssl;
+                }
+                eingang.Anfragezeile = LeseZeile(str);
                 string zeile;
                 while ((zeile = LeseZeile(str)).Length > 0)
                 {

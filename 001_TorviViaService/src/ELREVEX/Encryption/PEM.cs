@@ -42,8 +42,7 @@ namespace ELREVEX.Encryption
             }
             var paar = gelesen as AsymmetricCipherKeyPair;
             var schluessel = (RsaPrivateCrtKeyParameters)(paar != null ? paar.Private : gelesen);
-            xc.PrivateKey = DotNetUtilities.ToRSA(schluessel);
-            return xc;
+            return xc.CopyWithPrivateKey(DotNetUtilities.ToRSA(schluessel));
         }
     }
 }
