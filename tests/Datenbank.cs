@@ -36,6 +36,25 @@ namespace Tests
         }
 
         /// <summary>
+        /// Setzt eine Einstellung in der Tabelle KONFIGURATION.
+        /// </summary>
+        public void Einstellen(string name, string wert)
+        {
+            Ausfuehren("insert or replace into KONFIGURATION (NAME, WERT) values (@p0, @p1)", name, wert);
+        }
+
+        /// <summary>
+        /// Richtet den Client auf den Stand-in des Portals und seine Zugangsdaten aus.
+        /// </summary>
+        public void AufPortal(Stubs.Portal portal)
+        {
+            Einstellen("KBAProxyServer", "127.0.0.1");
+            Einstellen("KBAProxyPort", portal.Port.ToString());
+            Einstellen("ZevisBenutzername", portal.Benutzer);
+            Einstellen("ZevisPasswort", portal.Passwort);
+        }
+
+        /// <summary>
         /// Der erste Satz der Tabelle von T, oder null.
         /// </summary>
         public T Lesen<T>() where T : BASE2006FS, new()

@@ -25,21 +25,13 @@ namespace Tests
             Environment.SetEnvironmentVariable("USERNAME", "sach_bearbeiter");
             Environment.SetEnvironmentVariable("TMP", Path.GetTempPath());
             _portal.Start();
-            Einstellen("KBAProxyServer", "127.0.0.1");
-            Einstellen("KBAProxyPort", _portal.Port.ToString());
-            Einstellen("ZevisBenutzername", "zevis");
-            Einstellen("ZevisPasswort", "geheim");
+            _db.AufPortal(_portal);
         }
 
         public void Dispose()
         {
             _portal.Dispose();
             _db.Dispose();
-        }
-
-        private void Einstellen(string name, string wert)
-        {
-            _db.Ausfuehren("insert or replace into KONFIGURATION (NAME, WERT) values (@p0, @p1)", name, wert);
         }
 
         private static object Senden(object payload, konfString cookie = null)
@@ -94,7 +86,7 @@ namespace Tests
         [InlineData("2", true)]
         public void GatewayDirektUndUeberDenProxy(string gateway, bool eot)
         {
-            Einstellen("Gateway", gateway);
+            _db.Einstellen("Gateway", gateway);
             Senden(new FAER.Mitteilung.v3_0.verarbeitungsstatusEinzelRequest());
             Assert.Equal(eot, _portal.Letzter.Eot);
             Assert.Equal("POST /kba/online HTTP/1.1", _portal.Letzter.Anfragezeile);
@@ -103,8 +95,8 @@ namespace Tests
             using (var proxy = new ConnectProxy())
             {
                 proxy.Start();
-                Einstellen("LocalProxyServer", "127.0.0.1");
-                Einstellen("LocalProxyPort", proxy.Port.ToString());
+                _db.Einstellen("LocalProxyServer", "127.0.0.1");
+                _db.Einstellen("LocalProxyPort", proxy.Port.ToString());
                 Assert.IsType<FAER.Mitteilung.v3_0.verarbeitungsstatusSammelResponse>(Senden(new FAER.Mitteilung.v3_0.verarbeitungsstatusSammelRequest()));
                 Assert.Equal("127.0.0.1:" + _portal.Port, proxy.LetztesZiel);
                 Assert.Equal(eot, _portal.Letzter.Eot);
@@ -123,7 +115,7 @@ namespace Tests
         [Fact]
         public void FalschesPasswortGibt401()
         {
-            Einstellen("ZevisPasswort", "falsch");
+            _db.Einstellen("ZevisPasswort", "falsch");
             var ex = Assert.Throws<Exception>(() => Senden(new FAER.Auskunft.v3_0.behoerdenauskunftNachtragEinzelRequest()));
             Assert.StartsWith("KBA-Portal-Berechtigungsfehler (401)", ex.Message);
         }
@@ -155,7 +147,7 @@ namespace Tests
 
             string verzeichnis = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(verzeichnis);
-            Einstellen("Protdir", verzeichnis);
+            _db.Einstellen("Protdir", verzeichnis);
             Konfiguration.Prot = true;
             try
             {

@@ -19,11 +19,8 @@ namespace Tests
             Environment.SetEnvironmentVariable("TMP", System.IO.Path.GetTempPath());
             _portal.Zertifikat = _zertifikate.Server;
             _portal.Start();
-            Einstellen("KBAProxyServer", "127.0.0.1");
-            Einstellen("KBAProxyPort", _portal.Port.ToString());
-            Einstellen("ZevisBenutzername", "zevis");
-            Einstellen("ZevisPasswort", "geheim");
-            Einstellen("GatewaySSLProtocol", "tls12");
+            _db.AufPortal(_portal);
+            _db.Einstellen("GatewaySSLProtocol", "tls12");
         }
 
         public void Dispose()
@@ -31,11 +28,6 @@ namespace Tests
             _portal.Dispose();
             _zertifikate.Dispose();
             _db.Dispose();
-        }
-
-        private void Einstellen(string name, string wert)
-        {
-            _db.Ausfuehren("insert or replace into KONFIGURATION (NAME, WERT) values (@p0, @p1)", name, wert);
         }
 
         private infoResponse Info()
@@ -47,7 +39,7 @@ namespace Tests
         [Fact]
         public void Gateway5OhneClientzertifikat()
         {
-            Einstellen("Gateway", "5");
+            _db.Einstellen("Gateway", "5");
             Assert.Equal("0", Info().Hinweis.Returncode);
             Assert.Equal(SslProtocols.Tls12, _portal.Letzter.Protokoll);
             Assert.Null(_portal.Letzter.Clientzertifikat);
@@ -58,9 +50,9 @@ namespace Tests
         public void Gateway4MitPkcs12Clientzertifikat()
         {
             _portal.ClientzertifikatVerlangen = true;
-            Einstellen("Gateway", "4");
-            Einstellen("GatewayCert", _zertifikate.Pkcs12);
-            Einstellen("GatewayPkeyPass", "p12geheim");
+            _db.Einstellen("Gateway", "4");
+            _db.Einstellen("GatewayCert", _zertifikate.Pkcs12);
+            _db.Einstellen("GatewayPkeyPass", "p12geheim");
             Assert.Equal("0", Info().Hinweis.Returncode);
             Assert.Equal("CN=Fahrerlaubnisbehoerde Test", _portal.Letzter.Clientzertifikat);
             Assert.Equal("portal.kba.doi-de.net", _portal.Letzter.Kopfzeilen["Host"]);
@@ -70,15 +62,15 @@ namespace Tests
         public void PemZertifikatMitVerschluesseltemUndOffenemSchluessel()
         {
             _portal.ClientzertifikatVerlangen = true;
-            Einstellen("GatewayCert", _zertifikate.PemZertifikat);
-            Einstellen("GatewayPkey", _zertifikate.PemSchluessel);
-            Einstellen("GatewayPkeyPass", "pemgeheim");
+            _db.Einstellen("GatewayCert", _zertifikate.PemZertifikat);
+            _db.Einstellen("GatewayPkey", _zertifikate.PemSchluessel);
+            _db.Einstellen("GatewayPkeyPass", "pemgeheim");
             Assert.Equal("0", Info().Hinweis.Returncode);
             Assert.Equal("zevis.kba.de", _portal.Letzter.Kopfzeilen["Host"]);
             Assert.Equal("CN=Fahrerlaubnisbehoerde Test", _portal.Letzter.Clientzertifikat);
 
-            Einstellen("GatewayPkey", _zertifikate.PemSchluesselOffen);
-            Einstellen("GatewayPkeyPass", "");
+            _db.Einstellen("GatewayPkey", _zertifikate.PemSchluesselOffen);
+            _db.Einstellen("GatewayPkeyPass", "");
             Assert.Equal("0", Info().Hinweis.Returncode);
             Assert.Equal("CN=Fahrerlaubnisbehoerde Test", _portal.Letzter.Clientzertifikat);
         }

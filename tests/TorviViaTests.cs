@@ -52,10 +52,10 @@ namespace Tests
         {
             using (var db = new Datenbank())
             {
-                db.Ausfuehren("insert or replace into KONFIGURATION (NAME, WERT) values (@p0, @p1)", "GatewaySSLProtocol", "tls12| TLS11");
+                db.Einstellen("GatewaySSLProtocol", "tls12| TLS11");
                 Assert.Equal(SslProtocols.Tls12 | SslProtocols.Tls11, SslProtocol.FromKonfString(Konfiguration.GatewaySSLProtocol, SslProtocols.None));
                 Assert.Equal(2, Konfiguration.GatewaySSLProtocol.source);
-                db.Ausfuehren("insert or replace into KONFIGURATION (NAME, WERT) values (@p0, @p1)", "GatewaySSLProtocol", "ssl9|quic");
+                db.Einstellen("GatewaySSLProtocol", "ssl9|quic");
                 Assert.Equal(SslProtocols.Tls12, SslProtocol.FromKonfString(Konfiguration.GatewaySSLProtocol, SslProtocols.Tls12));
                 Assert.Equal(SslProtocols.Tls, SslProtocol.FromKonfString(null, SslProtocols.Tls));
             }
