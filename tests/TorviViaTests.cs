@@ -60,5 +60,24 @@ namespace Tests
                 Assert.Equal(SslProtocols.Tls, SslProtocol.FromKonfString(null, SslProtocols.Tls));
             }
         }
+    
+        [Fact]
+        public void KonfStringRegistryVorDatenbank()
+        {
+            using (var db = new Datenbank())
+            {
+                var einstellung = new ELREVEX.Konfiguration.konfString(Konfiguration.Dbe, @"Software\TorviVia-Test", "Wert");
+                Assert.Equal("", einstellung.Value);
+                Assert.Equal(0, einstellung.source);
+                db.Einstellen("Wert", "aus der Datenbank");
+                einstellung.Value = "aus der Registry";
+                Assert.Equal("aus der Registry", einstellung.Value);
+                Assert.Equal(1, einstellung.source);
+                einstellung.deleteHKCU();
+                Assert.Equal("aus der Datenbank", einstellung.Value);
+                Assert.Equal(2, einstellung.source);
+                Microsoft.Win32.Registry.CurrentUser.DeleteSubKey(@"Software\TorviVia-Test", false);
+            }
+        }
     }
 }
