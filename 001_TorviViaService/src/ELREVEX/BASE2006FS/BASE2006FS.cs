@@ -36,6 +36,7 @@ namespace ELREVEX.BASE2006FS
         {
             set
             {
+                FieldInfo[] spalten = _spalten();
                 foreach (DataColumn spalte in value.Table.Columns)
                 {
                     object wert = value[spalte];
@@ -44,7 +45,7 @@ namespace ELREVEX.BASE2006FS
                         Rowid = Convert.ToInt64(wert);
                         continue;
                     }
-                    FieldInfo f = _spalten().FirstOrDefault(x => string.Equals(x.Name, spalte.ColumnName, StringComparison.OrdinalIgnoreCase));
+                    FieldInfo f = spalten.FirstOrDefault(x => string.Equals(x.Name, spalte.ColumnName, StringComparison.OrdinalIgnoreCase));
                     if (f == null) continue;
                     if (wert == DBNull.Value) wert = f.FieldType == typeof(string) ? string.Empty : Activator.CreateInstance(f.FieldType);
                     f.SetValue(this, Convert.ChangeType(wert, f.FieldType));
