@@ -44,7 +44,7 @@ namespace TorviVia.Service.resper.v0_2
             SenderName = System.Environment.GetEnvironmentVariable("USERNAME").Replace('_',' ');
             SenderOrganisation = new SenderOrganisationType();
             SenderOrganisation.SenderOrganisationCode = "0";
-            SenderOrganisation.SenderOrganisationDesc = TorviVia.Konfiguration.ZFERKENZA.Value;
+            SenderOrganisation.SenderOrganisationDesc = TorviVia.Konfiguration.Konfiguration.ZFERKENZA.Value;
             ServiceExecutionReason = new ServiceExecutionReasonType();
             ServiceExecutionReason.ServiceExecutionReasonCode = "0";
             ServiceExecutionReason.ServiceExecutionReasonDesc = "Not specified";
