@@ -6,6 +6,7 @@ using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Generators;
 using Org.BouncyCastle.Crypto.Operators;
+using Org.BouncyCastle.Crypto.Parameters;
 using Org.BouncyCastle.Math;
 using Org.BouncyCastle.OpenSsl;
 using Org.BouncyCastle.Pkcs;
@@ -46,7 +47,11 @@ namespace Tests
             BcZertifikat server = _zertifikat("CN=" + Hostnamen[0], serverSchluessel.Public, "CN=Test-CA", caSchluessel.Private, false, Hostnamen);
             Server = new X509Certificate2(_pkcs12(server, serverSchluessel, "server"), "server", X509KeyStorageFlags.Exportable);
 
-            AsymmetricCipherKeyPair clientSchluessel = _schluessel();
+            AsymmetricCipherKeyPair clientSchluessel;
+            RsaPrivateCrtKeyParameters k;
+            // Mono füllt D, DP, DQ und InverseQ für BoringSSL vorne mit Nullen auf; ein kürzerer Teil ist dann kein gültiges DER.
+            do { clientSchluessel = _schluessel(); k = (RsaPrivateCrtKeyParameters)clientSchluessel.Private; }
+            while (k.Exponent.BitLength <= 2039 || k.DP.BitLength <= 1015 || k.DQ.BitLength <= 1015 || k.QInv.BitLength <= 1015);
             BcZertifikat client = _zertifikat("CN=Fahrerlaubnisbehoerde Test", clientSchluessel.Public, "CN=Test-CA", caSchluessel.Private, false, null);
             File.WriteAllBytes(Pkcs12, _pkcs12(client, clientSchluessel, "p12geheim"));
             _pem(PemZertifikat, client, null, null);
