@@ -1,5 +1,10 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using System.Xml.Serialization;
 using ELREVEX.BASE2006FS;
 using ELREVEX.Konfiguration;
@@ -118,6 +123,29 @@ namespace Tests
             _db.Einstellen("ZevisPasswort", "falsch");
             var ex = Assert.Throws<Exception>(() => Senden(new FAER.Auskunft.v3_0.behoerdenauskunftNachtragEinzelRequest()));
             Assert.StartsWith("KBA-Portal-Berechtigungsfehler (401)", ex.Message);
+        }
+
+        [Theory]
+        [InlineData("Content-Length: 100\r\n\r\n<soap")]
+        [InlineData("Transfer-Encoding: chunked\r\n\r\n64\r\n<soap")]
+        public void VorzeitigGeschlosseneVerbindungGibtAusnahme(string rest)
+        {
+            var server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            _db.Einstellen("KBAProxyPort", ((IPEndPoint)server.LocalEndpoint).Port.ToString());
+            var senden = Task.Run(() => Senden(new info()));
+            using (var client = server.AcceptTcpClient())
+            {
+                var strom = client.GetStream();
+                var kopf = new StringBuilder();
+                while (!kopf.ToString().EndsWith("\r\n\r\n")) kopf.Append((char)strom.ReadByte());
+                for (int i = int.Parse(Regex.Match(kopf.ToString(), @"Content-Length: (\d+)").Groups[1].Value); i > 0; i--) strom.ReadByte();
+                byte[] antwort = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\n" + rest);
+                strom.Write(antwort, 0, antwort.Length);
+            }
+            server.Stop();
+            Assert.True(((IAsyncResult)senden).AsyncWaitHandle.WaitOne(10000), "Send hängt nach dem Ende der Verbindung");
+            Assert.IsType<IOException>(senden.Exception.InnerException);
         }
 
         [Fact]

@@ -221,7 +221,9 @@ namespace TorviVia.Service
 
             while (unread > 0)
             {
-                unread -= str.Read(line, length - unread, unread);
+                var read = str.Read(line, length - unread, unread);
+                if (read <= 0) throw new IOException("Verbindung vom Server vorzeitig geschlossen");
+                unread -= read;
             }
             _readLine(str);
             return line;
@@ -474,7 +476,9 @@ namespace TorviVia.Service
 
                 while (todo > 0)
                 {
-                    todo -= str.Read(buffer, _responseContentlength - todo, todo);
+                    var read = str.Read(buffer, _responseContentlength - todo, todo);
+                    if (read <= 0) throw new IOException("Verbindung vom Server vorzeitig geschlossen");
+                    todo -= read;
 
                 }
             }
