@@ -20,7 +20,6 @@ namespace Tests
             _portal.Zertifikat = _zertifikate.Server;
             _portal.Start();
             _db.AufPortal(_portal);
-            _db.Einstellen("GatewaySSLProtocol", "tls12");
         }
 
         public void Dispose()

@@ -371,7 +371,7 @@ namespace TorviVia.Service
             if (_gateway == Gateways.KBA_TLS_NOCERT)
             {
                 ssl = new SslStream(tcp.GetStream(), true);
-                ssl.AuthenticateAsClient(_hostHeader, null, Security.SslProtocol.FromKonfString(Konfiguration.GatewaySSLProtocol, System.Security.Authentication.SslProtocols.Default), false);
+                ssl.AuthenticateAsClient(_hostHeader, null, Security.SslProtocol.FromKonfString(Konfiguration.GatewaySSLProtocol), false);
                 str = ssl;
             }
             else
@@ -381,7 +381,7 @@ namespace TorviVia.Service
                     var xc = new X509CertificateCollection();
                     xc.Add(Certificate);
                     ssl = new SslStream(tcp.GetStream(), true);
-                    ssl.AuthenticateAsClient(_hostHeader, xc, Security.SslProtocol.FromKonfString(Konfiguration.GatewaySSLProtocol, System.Security.Authentication.SslProtocols.Default), false);
+                    ssl.AuthenticateAsClient(_hostHeader, xc, Security.SslProtocol.FromKonfString(Konfiguration.GatewaySSLProtocol), false);
                     str = ssl;
                 }
                 else

@@ -8,7 +8,7 @@ namespace TorviVia.Security
 		/// <summary>
 		/// The parameter name shadows the enum type, hence the fully qualified enum names below.
 		/// </summary>
-		public static SslProtocols FromString(string SslProtocols, SslProtocols Default = SslProtocols.Default)
+		public static SslProtocols FromString(string SslProtocols, SslProtocols Default = SslProtocols.Tls12)
 		{
 			SslProtocols etSslProtocols = System.Security.Authentication.SslProtocols.None;
             if (SslProtocols == null) // Kein Wert vorgegeben? Use Default.
@@ -52,7 +52,7 @@ namespace TorviVia.Security
             }
             return etSslProtocols;
 		}
-        public static SslProtocols FromKonfString(ELREVEX.Konfiguration.konfString SslProtocols, SslProtocols Default = SslProtocols.Default)
+        public static SslProtocols FromKonfString(ELREVEX.Konfiguration.konfString SslProtocols, SslProtocols Default = SslProtocols.Tls12)
         {
             // The cast to object makes this a reference check, bypassing any == overload on
             // konfString.
