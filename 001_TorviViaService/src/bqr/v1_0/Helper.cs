@@ -66,7 +66,7 @@ namespace TorviVia.Service.bqr.v1_0
                         S1.Append("08 Kenntnis der sozialrechtlichen Rahmenbedingungen und Vorschriften für den Kraftverkehr");
                         break;
                     case KenntnisbereichWeiterbildung.Item09:
-                        S1.Append("09 Kenntnis zur Optimierung des Kraftstoffverbrauchs");
+                        S1.Append("09 Kenntnis der Vorschriften für den Güterkraftverkehr");
                         break;
                     case KenntnisbereichWeiterbildung.Item10:
                         S1.Append("10 Kenntnis der Vorschriften für den Personenkraftverkehr");
