@@ -100,6 +100,9 @@ namespace Tests
             var abgegeben = Nachweis("A3", FqnStatus.Item02, 2023);
             Assert.Same(neu, new Personenauskunft { Fahrerqualifizierungsnachweis = new[] { alt, abgegeben, neu } }.Fahrerqualifizierungsnachweis_aktuell_ausgehaendigt());
             Assert.Same(abgegeben, new Personenauskunft { Fahrerqualifizierungsnachweis = new[] { Nachweis("B1", FqnStatus.Item01, 2010), abgegeben } }.Fahrerqualifizierungsnachweis_aktuell_ausgehaendigt());
+            var ohneStatus = Nachweis("C1", FqnStatus.Item00, 2021);
+            ohneStatus.Status = null;
+            Assert.Same(neu, new Personenauskunft { Fahrerqualifizierungsnachweis = new[] { ohneStatus, neu } }.Fahrerqualifizierungsnachweis_aktuell_ausgehaendigt());
         }
 
         [Fact]

@@ -905,7 +905,7 @@ namespace TorviVia.Service.bqr.v1_0 {
             }
             PersonenauskunftFahrerqualifizierungsnachweis vormerkung = null;
             for (int i=0; i<this.Fahrerqualifizierungsnachweis.Length; i++) {
-                if (this.Fahrerqualifizierungsnachweis[i].StatusAktuell().status == FqnStatus.Item00) {
+                if (this.Fahrerqualifizierungsnachweis[i].StatusAktuell() != null && this.Fahrerqualifizierungsnachweis[i].StatusAktuell().status == FqnStatus.Item00) {
                     if (vormerkung != null) {
                         if (this.Fahrerqualifizierungsnachweis[i].StatusAktuell().gueltigkeitsbeginn.CompareTo(vormerkung.StatusAktuell().gueltigkeitsbeginn) <= 0) {
                             continue;
@@ -918,8 +918,8 @@ namespace TorviVia.Service.bqr.v1_0 {
                 return vormerkung;
             }
             for (int i = 0; i < this.Fahrerqualifizierungsnachweis.Length; i++) {
-                if (vormerkung != null) {
-                    if (this.Fahrerqualifizierungsnachweis[i].StatusAktuell().gueltigkeitsbeginn.CompareTo(vormerkung.StatusAktuell().gueltigkeitsbeginn) <= 0) {
+                if (vormerkung != null && vormerkung.StatusAktuell() != null) {
+                    if (this.Fahrerqualifizierungsnachweis[i].StatusAktuell() == null || this.Fahrerqualifizierungsnachweis[i].StatusAktuell().gueltigkeitsbeginn.CompareTo(vormerkung.StatusAktuell().gueltigkeitsbeginn) <= 0) {
                         continue;
                     }
                 }

@@ -70,7 +70,7 @@ namespace TorviVia.Service.bqr.v4_0
             PersonenauskunftFahrerqualifizierungsnachweis Erg = null;
             for (int I = 0; I < Fahrerqualifizierungsnachweis.Length; I++)
             {
-                if (Fahrerqualifizierungsnachweis[I].StatusAktuell().status == FqnStatus.Item00)
+                if (Fahrerqualifizierungsnachweis[I].StatusAktuell() != null && Fahrerqualifizierungsnachweis[I].StatusAktuell().status == FqnStatus.Item00)
                 {
                     if (Erg != null)
                     {
@@ -89,9 +89,9 @@ namespace TorviVia.Service.bqr.v4_0
             }
             for (int I = 0; I < Fahrerqualifizierungsnachweis.Length; I++)
             {
-                if (Erg != null)
+                if (Erg != null && Erg.StatusAktuell() != null)
                 {
-                    if (Fahrerqualifizierungsnachweis[I].StatusAktuell().gueltigkeitsbeginn.CompareTo(Erg.StatusAktuell().gueltigkeitsbeginn) <= 0)
+                    if (Fahrerqualifizierungsnachweis[I].StatusAktuell() == null || Fahrerqualifizierungsnachweis[I].StatusAktuell().gueltigkeitsbeginn.CompareTo(Erg.StatusAktuell().gueltigkeitsbeginn) <= 0)
                     {
                         continue;
                     }
@@ -613,7 +613,7 @@ namespace TorviVia.Service.bqr.v4_0
             BASE.Klassede = " ";
             BASE.Auflde = " ";
             BASE.Bisde = "00000000";
-            foreach (var V in this.Fahrerlaubnisklasse)
+            foreach (var V in this.Fahrerlaubnisklasse ?? new PersonenauskunftFahrerqualifizierungsnachweisFahrerlaubnisklasse[0])
             {
                 V.ToDB(BASE);
             }
@@ -662,7 +662,7 @@ namespace TorviVia.Service.bqr.v4_0
                 Erg &= ((string.IsNullOrWhiteSpace(BASE.Abgabegrund) && string.IsNullOrWhiteSpace(Status.aenderungstextStatus)) || (BASE.Abgabegrund == Status.aenderungstextStatus));
             }
 
-            foreach (var V in this.Fahrerlaubnisklasse)
+            foreach (var V in this.Fahrerlaubnisklasse ?? new PersonenauskunftFahrerqualifizierungsnachweisFahrerlaubnisklasse[0])
             {
                 Erg &= V.Equals(BASE);
             }
