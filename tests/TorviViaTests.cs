@@ -23,6 +23,7 @@ namespace Tests
         {
             Assert.Equal("Österreich", Land.LandName("A"));
             Assert.Equal("XY", Land.LandName("XY"));
+            Assert.Equal("Finnland", Land.LandName("FIN"));
         }
 
         [Fact]
