@@ -253,6 +253,14 @@ namespace Tests
                 Assert.Contains("Der angefragte Ländercode ist ungültig", box.Text);
                 Assert.Contains("DUPONT", box.Text);
             }
+            var ohneLaender = (RSPSearchDLByNameResponse)new XmlSerializer(typeof(RSPSearchDLByNameResponse)).Deserialize(new StringReader(
+                "<RSPSearchDLByNameResponse xmlns=\"http://www.kba.de/resper\"><Body><ResultStatus><ResultStatusCode>91</ResultStatusCode></ResultStatus></Body></RSPSearchDLByNameResponse>"));
+            Assert.Empty(ohneLaender.NaechsteSuchbegriffe);
+            using (var box = new RichTextBox())
+            {
+                ohneLaender.ToRichTextBox(box);
+                Assert.Contains("Gesamtergebnis: ", box.Text);
+            }
             using (var box = new RichTextBox())
             {
                 ((RSPDLInfoByRegNumResponse)new XmlSerializer(typeof(RSPDLInfoByRegNumResponse)).Deserialize(new StringReader(fuehrerschein))).ToRichTextBox(box);

@@ -360,7 +360,7 @@ namespace TorviVia.Service.resper.v0_1 {
                 System.Collections.Generic.List<string> Liste = new System.Collections.Generic.List<string>();
                 RSPSearchDLByNameResponseBody Body = this.Body;
                 foreach (RSPResponseStatusType Code in new RSPResponseStatusType[] { RSPResponseStatusType.Item1, RSPResponseStatusType.Item11, RSPResponseStatusType.Item12, RSPResponseStatusType.Item91, RSPResponseStatusType.Item92, RSPResponseStatusType.Item93, RSPResponseStatusType.Item97, RSPResponseStatusType.Item99, RSPResponseStatusType.Item2 }) {
-                    foreach (CountryResultsTypeCountryResult CountryResult in Body.CountryResults) {
+                    foreach (CountryResultsTypeCountryResult CountryResult in Body.CountryResults ?? new CountryResultsTypeCountryResult[0]) {
                         if ((CountryResult.ResponseStatus != null) && (CountryResult.ResponseStatus.ResponseStatusCode == Code) && ((CountryResult.DriverResults != null) && (CountryResult.DriverResults.Length > 0))) {
                             foreach (DriverResultsTypeDriverResult Treffer in CountryResult.DriverResults) {
                                 Liste.Add(CountryResult.RespondingMemberState);
@@ -377,7 +377,7 @@ namespace TorviVia.Service.resper.v0_1 {
                 System.Collections.Generic.List<DriverResultsTypeDriverResult> Liste = new System.Collections.Generic.List<DriverResultsTypeDriverResult>();
                 RSPSearchDLByNameResponseBody Body = this.Body;
                 foreach (RSPResponseStatusType Code in new RSPResponseStatusType[] { RSPResponseStatusType.Item1, RSPResponseStatusType.Item11, RSPResponseStatusType.Item12, RSPResponseStatusType.Item91, RSPResponseStatusType.Item92, RSPResponseStatusType.Item93, RSPResponseStatusType.Item97, RSPResponseStatusType.Item99, RSPResponseStatusType.Item2 }) {
-                    foreach (CountryResultsTypeCountryResult CountryResult in Body.CountryResults) {
+                    foreach (CountryResultsTypeCountryResult CountryResult in Body.CountryResults ?? new CountryResultsTypeCountryResult[0]) {
                         if ((CountryResult.ResponseStatus != null) && (CountryResult.ResponseStatus.ResponseStatusCode == Code) && ((CountryResult.DriverResults != null) && (CountryResult.DriverResults.Length > 0))) {
                             foreach (DriverResultsTypeDriverResult Treffer in CountryResult.DriverResults) {
                                 Liste.Add(Treffer);
@@ -394,7 +394,7 @@ namespace TorviVia.Service.resper.v0_1 {
             Box.AppendText("RESPER-Information zu angefragten Personendaten\r\n");
             Box.AppendText("Gesamtergebnis: " + Body.ResultStatus.ResultStatusDescDeutsch + "\r\n\r\n");
             foreach (RSPResponseStatusType Code in new RSPResponseStatusType[] { RSPResponseStatusType.Item1, RSPResponseStatusType.Item11, RSPResponseStatusType.Item12, RSPResponseStatusType.Item91, RSPResponseStatusType.Item92, RSPResponseStatusType.Item93, RSPResponseStatusType.Item97, RSPResponseStatusType.Item99, RSPResponseStatusType.Item2 }) {
-                foreach (CountryResultsTypeCountryResult CountryResult in Body.CountryResults) {
+                foreach (CountryResultsTypeCountryResult CountryResult in Body.CountryResults ?? new CountryResultsTypeCountryResult[0]) {
                     if ((CountryResult.ResponseStatus != null) && (CountryResult.ResponseStatus.ResponseStatusCode == Code)) {
                         CountryResult.ToRichTextBox(Box);
                     }
