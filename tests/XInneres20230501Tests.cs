@@ -70,6 +70,7 @@ namespace Tests
             Assert.Equal("12345678", anschrift.gemeindeschluessel.code);
             Assert.Equal(2, behoerde.erreichbarkeit.Length);
             Assert.Equal(dn, behoerde.ToWeiterleitungDN());
+            Assert.Equal("praefix=psw,kennung=1,cn=Amt", BehoerdeErreichbar.FromDn("praefix=psw,kennung=1,cn=Amt").ToWeiterleitungDN());
 
             Assert.Equal("praefix=psw,kennung=123,cn=Amt,postfach=0,zip=00000,l=0,komm01=a@b.example",
                 new BehoerdeErreichbar("psw:123", new[] { "Amt" }, "a@b.example").ToWeiterleitungDN());

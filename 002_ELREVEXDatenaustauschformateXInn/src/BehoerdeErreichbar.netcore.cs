@@ -176,7 +176,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20230501
 			_addDn(ref s,"praefix",this.behoerdenkennung.praefix.code);
 			_addDn(ref s,"kennung",this.behoerdenkennung.kennung.code);
 			_addDn(ref s,"cn",this.behoerdenname);
-			if (this.anschrift.Item.GetType() == typeof(PostalischeInlandsanschriftGebaeudeanschrift))
+			if (this.anschrift.Item != null && this.anschrift.Item.GetType() == typeof(PostalischeInlandsanschriftGebaeudeanschrift))
 			{
 				PostalischeInlandsanschriftGebaeudeanschrift anschrift = (PostalischeInlandsanschriftGebaeudeanschrift)this.anschrift.Item;
 				_addDn(ref s,"st",anschrift.strasse);
@@ -195,7 +195,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20230501
 				}
 				_addDn(ref s,"zusatz",anschrift.zusatzangaben);
 			}
-			else if (this.anschrift.Item.GetType() == typeof(PostalischeInlandsanschriftPostfachanschrift))
+			else if (this.anschrift.Item != null && this.anschrift.Item.GetType() == typeof(PostalischeInlandsanschriftPostfachanschrift))
 			{
 				PostalischeInlandsanschriftPostfachanschrift anschrift = (PostalischeInlandsanschriftPostfachanschrift)this.anschrift.Item;
 				_addDn(ref s,"postfach",anschrift.postfach);
