@@ -22,7 +22,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20230501 {
         private typexmelditstrassenlisteneintrag[] strasseField;
 
         public typexmelditortslisteneintrag() {
-            this.historischField = true;
+            this.historischField = false;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger")]
