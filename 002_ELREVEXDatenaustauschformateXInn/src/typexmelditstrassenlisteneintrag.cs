@@ -16,7 +16,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20230501 {
         private bool historischFieldSpecified;
 
         public typexmelditstrassenlisteneintrag() {
-            this.historischField = true;
+            this.historischField = false;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger")]
